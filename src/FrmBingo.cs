@@ -56,7 +56,7 @@ namespace BingoGo
 		private void FrmBingo_Load(object sender, EventArgs e)
 		{
 
-			string Batext = "Cards\\BingoCards.lsv";			// this is where we start to read the Card Names
+			string Batext = "Cards/BingoCards.lsv";			// this is where we start to read the Card Names
 			using (StreamReader sr = new StreamReader(Batext))	// get the existing card names 
 			{
 				String line; 
@@ -75,7 +75,7 @@ namespace BingoGo
 			// must not hold more than 100 names.
 			for (int n = 0; n <= 99; n++)
 			{
-				Cards[n] = new Bitmap("Cards\\BingoCard" + n + ".jpg");	// gets the card based off the number from the file indexx
+				Cards[n] = new Bitmap("Cards/BingoCard" + n + ".jpg");	// gets the card based off the number from the file indexx
 			}
 			PBoxPlay.Image = Cards[CbCardNames.SelectedIndex];			// gets the index of the name selected og the card 
 			PBoxPlay.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -83,22 +83,22 @@ namespace BingoGo
 
 			FillBoard();												// fills the number picture boxes with the undrawn balls
 
-			PBoxB.Image = new Bitmap("Balls\\BallBx.jpg");				// this is the display for the columns of B,I,N,G,O
+			PBoxB.Image = new Bitmap("Balls/BallBx.jpg");				// this is the display for the columns of B,I,N,G,O
 			PBoxB.SizeMode = PictureBoxSizeMode.StretchImage;
 			PBoxB.BorderStyle = BorderStyle.Fixed3D;
-			PBoxI.Image = new Bitmap("Balls\\BallIx.jpg");
+			PBoxI.Image = new Bitmap("Balls/BallIx.jpg");
 			PBoxI.SizeMode = PictureBoxSizeMode.StretchImage;
 			PBoxI.BorderStyle = BorderStyle.Fixed3D;
 
-			PBoxN.Image = new Bitmap("Balls\\BallN.jpg");
+			PBoxN.Image = new Bitmap("Balls/BallN.jpg");
 			PBoxN.SizeMode = PictureBoxSizeMode.StretchImage;
 			PBoxN.BorderStyle = BorderStyle.Fixed3D;
 
-			PBoxG.Image = new Bitmap("Balls\\BallGx.jpg");
+			PBoxG.Image = new Bitmap("Balls/BallGx.jpg");
 			PBoxG.SizeMode = PictureBoxSizeMode.StretchImage;
 			PBoxG.BorderStyle = BorderStyle.Fixed3D;
 
-			PBoxO.Image = new Bitmap("Balls\\BallOx.jpg");
+			PBoxO.Image = new Bitmap("Balls/BallOx.jpg");
 			PBoxO.SizeMode = PictureBoxSizeMode.StretchImage;
 			PBoxO.BorderStyle = BorderStyle.Fixed3D;
 		}
@@ -200,13 +200,13 @@ namespace BingoGo
 			for (int i = 1; i <= 75; i++)
 			{
 				Balls = (PictureBox)this.Controls["PBox" + i];
-				Balls.Image = new Bitmap("Balls\\Ball" + i + "-B.jpg");
+				Balls.Image = new Bitmap("Balls/Ball" + i + "-B.jpg");
 				Balls.SizeMode = PictureBoxSizeMode.StretchImage;
 				Balls.BorderStyle = BorderStyle.Fixed3D;
 				Picks[i] = 0;
-				BallImage[i] = new Bitmap("Balls\\Ball" + i + ".jpg");
+				BallImage[i] = new Bitmap("Balls/Ball" + i + ".jpg");
 			}
-			PBoxBall.Image = new Bitmap("Cards\\BingoGo.jpg");
+			PBoxBall.Image = new Bitmap("Cards/BingoGo.jpg");
 		}
 
 		private void BtnHelp_Click(object sender, EventArgs e)

@@ -1,0 +1,77 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BingoGo.Tests
+{
+	public class FrmBingoTests
+	{
+		// Shows the board as Program does, in the folder where the build put Cards/ and Balls/.
+		private static FrmBingo ShowBoard()
+		{
+			Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
+			FrmBingo form = new FrmBingo();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		private static object Field(FrmBingo form, string name)
+		{
+			return typeof(FrmBingo).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		// Calls the draw as the timer would.
+		private static void Tick(FrmBingo form)
+		{
+			typeof(FrmBingo).GetMethod("TimeDraw_Tick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		private static void Pump(int milliseconds)
+		{
+			DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+			while (DateTime.Now < end)
+			{
+				Application.DoEvents();
+				Thread.Sleep(10);
+			}
+		}
+
+		private static PictureBox Box(FrmBingo form, string name)
+		{
+			return (PictureBox)form.Controls[name];
+		}
+
+		// The placeholders are plain colours, so one pixel tells which file a box shows.
+		private static bool Shows(PictureBox box, string file)
+		{
+			using (Bitmap expected = new Bitmap(file))
+			{
+				return box.Image != null && ((Bitmap)box.Image).GetPixel(0, 0) == expected.GetPixel(0, 0);
+			}
+		}
+
+		private static int[] Undrawn(FrmBingo form)
+		{
+			return Enumerable.Range(1, 75).Where(i => Shows(Box(form, "PBox" + i), "Balls/Ball" + i + "-B.jpg")).ToArray();
+		}
+
+		[Fact]
+		public void LoadFillsTheCardListAndTheUndrawnBoard()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				string[] lines = File.ReadAllLines("Cards/BingoCards.lsv");
+				ComboBox names = (ComboBox)form.Controls["CbCardNames"];
+				Assert.Equal(lines.Length, names.Items.Count);
+				Assert.Equal(lines[0].Split(',')[1], form.Controls["TxtCards"].Text);
+				Assert.Equal(75, Undrawn(form).Length);
+			}
+		}
+	}
+}
