@@ -211,7 +211,7 @@ namespace BingoGo
 
 		private void BtnHelp_Click(object sender, EventArgs e)
 		{
-			String Helpfile = "file://C:\\Users\\ElraVio\\Documents\\Visual Studio 2017\\Projects\\NewBingo\\NewBingo\\bin\\Debug\\BingoHelp.chm";
+			String Helpfile = "BingoHelp.chm";
 			Help.ShowHelp(this, Helpfile, HelpNavigator.TableOfContents, "");
 		}
 

@@ -73,5 +73,15 @@ namespace BingoGo.Tests
 				Assert.Equal(75, Undrawn(form).Length);
 			}
 		}
+
+		[Fact]
+		public void HelpRaisesNothingAndItsFileIsBesideTheProgram()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				Assert.Null(Record.Exception(() => ((Button)form.Controls["BtnHelp"]).PerformClick()));
+				Assert.True(File.Exists("BingoHelp.chm"));
+			}
+		}
 	}
 }
