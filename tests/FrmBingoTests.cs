@@ -75,6 +75,92 @@ namespace BingoGo.Tests
 		}
 
 		[Fact]
+		public void StartDrawsABallAndPauseStopsTheDraw()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				Button start = (Button)form.Controls["BtnStartPause"];
+				start.PerformClick();
+				Assert.Equal("Pause", start.Text);
+				Pump(1500);
+				int shown = Assert.Single(Enumerable.Range(1, 75), i => Box(form, "PBox" + i).Image == Box(form, "PBoxBall").Image);
+				Assert.DoesNotContain(shown, Undrawn(form));
+				start.PerformClick();
+				Assert.Equal("Start", start.Text);
+				Pump(5500);
+				Assert.Equal(74, Undrawn(form).Length);
+			}
+		}
+
+		[Fact]
+		public void SeventyFiveTicksDrawEachBallOnceThenTheTimerStops()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				Image[] drawn = (Image[])Field(form, "BallImage");
+				for (int n = 0; n < 75; n++)
+				{
+					Tick(form);
+				}
+				Assert.All(Enumerable.Range(1, 75), i => Assert.Same(drawn[i], Box(form, "PBox" + i).Image));
+				System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)Field(form, "TimeDraw");
+				timer.Enabled = true;
+				Tick(form);
+				Assert.False(timer.Enabled);
+			}
+		}
+
+		[Fact]
+		public void ChosenIntervalIsSetByTheNextDraw()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				((ComboBox)form.Controls["CBInterval"]).SelectedItem = "7";
+				Tick(form);
+				Assert.Equal(7000, ((System.Windows.Forms.Timer)Field(form, "TimeDraw")).Interval);
+			}
+		}
+
+		[Fact]
+		public void ChoosingACardShowsItsPictureAndName()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				ComboBox names = (ComboBox)form.Controls["CbCardNames"];
+				names.SelectedIndex = 2;
+				Assert.Equal(names.Items[2], form.Controls["TxtCards"].Text);
+				Assert.Same(((Image[])Field(form, "Cards"))[2], Box(form, "PBoxPlay").Image);
+			}
+		}
+
+		[Fact]
+		public void ClearBoardWhilePausedResetsTheBoard()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				Button start = (Button)form.Controls["BtnStartPause"];
+				start.PerformClick();
+				Tick(form);
+				Tick(form);
+				start.PerformClick();
+				((Button)form.Controls["BtnClearBoard"]).PerformClick();
+				Assert.Equal(75, Undrawn(form).Length);
+				Assert.True(Shows(Box(form, "PBoxBall"), "Cards/BingoGo.jpg"));
+				Assert.Equal("Start", start.Text);
+			}
+		}
+
+		[Fact]
+		public void ExitClosesTheForm()
+		{
+			using (FrmBingo form = ShowBoard())
+			{
+				((Button)form.Controls["BtnExit"]).PerformClick();
+				Assert.True(form.IsDisposed);
+			}
+		}
+
+		[Fact]
 		public void HelpRaisesNothingAndItsFileIsBesideTheProgram()
 		{
 			using (FrmBingo form = ShowBoard())
