@@ -200,12 +200,15 @@ namespace BingoGo
 			for (int i = 1; i <= 75; i++)
 			{
 				Balls = (PictureBox)this.Controls["PBox" + i];
+				Balls.Image?.Dispose();					// frees the last game's image of this slot
 				Balls.Image = new Bitmap("Balls/Ball" + i + "-B.jpg");
 				Balls.SizeMode = PictureBoxSizeMode.StretchImage;
 				Balls.BorderStyle = BorderStyle.Fixed3D;
 				Picks[i] = 0;
+				BallImage[i]?.Dispose();
 				BallImage[i] = new Bitmap("Balls/Ball" + i + ".jpg");
 			}
+			PBoxBall.Image?.Dispose();
 			PBoxBall.Image = new Bitmap("Cards/BingoGo.jpg");
 		}
 
