@@ -56,7 +56,7 @@ namespace BingoGo
 		private void FrmBingo_Load(object sender, EventArgs e)
 		{
 
-			string Batext = "Cards/BingoCards.lsv";			// this is where we start to read the Card Names
+			string Batext = "Cards/BingoCards.csv";			// this is where we start to read the Card Names
 			using (StreamReader sr = new StreamReader(Batext))	// get the existing card names 
 			{
 				String line; 

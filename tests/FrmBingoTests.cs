@@ -66,7 +66,7 @@ namespace BingoGo.Tests
 		{
 			using (FrmBingo form = ShowBoard())
 			{
-				string[] lines = File.ReadAllLines("Cards/BingoCards.lsv");
+				string[] lines = File.ReadAllLines("Cards/BingoCards.csv");
 				ComboBox names = (ComboBox)form.Controls["CbCardNames"];
 				Assert.Equal(lines.Length, names.Items.Count);
 				Assert.Equal(lines[0].Split(',')[1], form.Controls["TxtCards"].Text);
